@@ -1411,12 +1411,11 @@ namespace StyleSheetPreview
 			try
 			{
 				MsTcp.Start();
-				// This is a polling loop. When nothing is pending it spins without sleeping until
-				// the thread is aborted.
+				// This is a polling loop. When nothing is pending it waits a few milliseconds
+				// before it polls again, until the thread is aborted.
 				while (true)
 				{
 					global::System.Net.Sockets.TcpClient TCL;
-					TCL = new global::System.Net.Sockets.TcpClient();
 					if (MsTcp.Pending())
 					{
 						TCL = MsTcp.AcceptTcpClient();
@@ -1424,6 +1423,10 @@ namespace StyleSheetPreview
 						// Each accepted client is passed to HTTPSv; this loop keeps no reference
 						// to it.
 						SvTh = new HTTPSv(TCL);
+					}
+					else
+					{
+						global::System.Threading.Thread.Sleep(5);
 					}
 				}
 			}

@@ -192,9 +192,9 @@ namespace StyleSheetPreview
         {
             try
             {
-                string vBase = Path.GetFullPath(My.MySettingsProperty.Settings.CurDir + "\\");
-                if (!vBase.EndsWith("\\"))
-                    vBase += "\\";
+                string vBase = Path.GetFullPath(My.MySettingsProperty.Settings.CurDir + Path.DirectorySeparatorChar);
+                if (!vBase.EndsWith(Path.DirectorySeparatorChar.ToString()))
+                    vBase += Path.DirectorySeparatorChar;
                 return Path.GetFullPath(vPos).StartsWith(vBase, StringComparison.OrdinalIgnoreCase);
             }
             catch (Exception)
