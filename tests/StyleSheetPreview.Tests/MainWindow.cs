@@ -111,6 +111,7 @@ namespace StyleSheetPreview.Tests
 		{
 			using (var client = new TcpClient(new IPEndPoint(IPAddress.Parse(from), 0)))
 			{
+				client.ReceiveTimeout = 10000;
 				client.Connect("127.0.0.1", port);
 				var stream = client.GetStream();
 				byte[] request = Encoding.ASCII.GetBytes("GET " + path + " HTTP/1.1\r\nHost: 127.0.0.1\r\n\r\n");
