@@ -11,6 +11,7 @@ namespace StyleSheetPreview.Tests
 		public ProgramTests(MainWindow window)
 		{
 			Window = window;
+			Window.Reset();
 		}
 
 		[Fact]
@@ -28,7 +29,6 @@ namespace StyleSheetPreview.Tests
 		[Fact]
 		public void Dialog1OpensOnThePreviewSizeAndOkGivesThePreviewTheSizeEntered()
 		{
-			Window.Reset();
 			var form = Window.Form;
 			var before = Window.Do(() => form.IE.Size);
 			Dialog1 dialog = OpenDialog1();
