@@ -49,13 +49,13 @@ namespace StyleSheetPreview
 			this.TableLayoutPanel1.Name = "TableLayoutPanel1";
 			this.TableLayoutPanel1.RowCount = 1;
 			this.TableLayoutPanel1.RowStyles.Add(new global::System.Windows.Forms.RowStyle(global::System.Windows.Forms.SizeType.Percent, 50.0f));
-			this.TableLayoutPanel1.Size = new global::System.Drawing.Size(146, 27);
+			this.TableLayoutPanel1.Size = new global::System.Drawing.Size(146, 29);
 			this.TableLayoutPanel1.TabIndex = 2;
 			//'OK_Button
 			this.OK_Button.Anchor = global::System.Windows.Forms.AnchorStyles.None;
 			this.OK_Button.Location = new global::System.Drawing.Point(3, 3);
 			this.OK_Button.Name = "OK_Button";
-			this.OK_Button.Size = new global::System.Drawing.Size(67, 21);
+			this.OK_Button.Size = new global::System.Drawing.Size(67, 23);
 			this.OK_Button.TabIndex = 0;
 			this.OK_Button.Text = "OK";
 			//'Cancel_Button
@@ -63,7 +63,7 @@ namespace StyleSheetPreview
 			this.Cancel_Button.DialogResult = global::System.Windows.Forms.DialogResult.Cancel;
 			this.Cancel_Button.Location = new global::System.Drawing.Point(76, 3);
 			this.Cancel_Button.Name = "Cancel_Button";
-			this.Cancel_Button.Size = new global::System.Drawing.Size(67, 21);
+			this.Cancel_Button.Size = new global::System.Drawing.Size(67, 23);
 			this.Cancel_Button.TabIndex = 1;
 			this.Cancel_Button.Text = "キャンセル";
 			//'Label1
