@@ -1302,6 +1302,7 @@ namespace StyleSheetPreview
 			// A missing registry value converts to 0, which the next steps treat as unset and
 			// replace with the spinner's minimum.
 			Bl = Conversions.ToShort(Rgsu.GetValue(Path.GetFileName(global::System.Windows.Forms.Application.ExecutablePath)));
+			Rgsu.Close();
 			if ((double)Bl != 0.0)
 			{
 				// This reverses the multiply by 1000 in SetSave, for example a stored 9000 becomes
@@ -1317,6 +1318,7 @@ namespace StyleSheetPreview
 			Rgsu2 = global::Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_GPU_RENDERING\\");
 			short Bl2;
 			Bl2 = Conversions.ToShort(Rgsu2.GetValue(Path.GetFileName(global::System.Windows.Forms.Application.ExecutablePath)));
+			Rgsu2.Close();
 			this.EnGPUAcc.Checked = Bl2 != 0;
 			return true;
 		}
@@ -1348,13 +1350,17 @@ namespace StyleSheetPreview
 			{
 				My.MySettingsProperty.Settings.LastCSSText = "";
 			}
+			// A minimized or maximized window is recorded at the size and place it has when
+			// restored, so the next start does not open it off-screen or at the maximized size.
+			global::System.Drawing.Size NormalSize = this.WindowState == global::System.Windows.Forms.FormWindowState.Normal ? this.ClientSize : this.RestoreBounds.Size - this.SizeFromClientSize(global::System.Drawing.Size.Empty);
+			global::System.Drawing.Point NormalPos = this.WindowState == global::System.Windows.Forms.FormWindowState.Normal ? this.Location : this.RestoreBounds.Location;
 			if (this.SetSaveWS.Checked)
 			{
-				My.MySettingsProperty.Settings.WindowSize = Conversions.ToString(this.ClientSize.Width) + "," + Conversions.ToString(this.ClientSize.Height);
+				My.MySettingsProperty.Settings.WindowSize = Conversions.ToString(NormalSize.Width) + "," + Conversions.ToString(NormalSize.Height);
 			}
 			if (this.SetSaveWP.Checked)
 			{
-				My.MySettingsProperty.Settings.WindowPos = Conversions.ToString(this.Location.X) + "," + Conversions.ToString(this.Location.Y);
+				My.MySettingsProperty.Settings.WindowPos = Conversions.ToString(NormalPos.X) + "," + Conversions.ToString(NormalPos.Y);
 			}
 			global::Microsoft.Win32.RegistryKey Rgsu;
 			Rgsu = global::Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_BROWSER_EMULATION\\");
@@ -1367,6 +1373,7 @@ namespace StyleSheetPreview
 			// The check state is stored as a DWORD, so Checked is 1 and Unchecked is 0. SetLoad
 			// reads any nonzero value as enabled.
 			Rgsu2.SetValue(Path.GetFileName(global::System.Windows.Forms.Application.ExecutablePath), this.EnGPUAcc.CheckState, global::Microsoft.Win32.RegistryValueKind.DWord);
+			Rgsu2.Close();
 			My.MySettingsProperty.Settings.Save();
 
 			return true;
@@ -1483,8 +1490,20 @@ namespace StyleSheetPreview
 
 		public bool ExBrIconChg()
 		{
+			if (this.ExBr1.Image != null)
+			{
+				this.ExBr1.Image.Dispose();
+			}
 			this.ExBr1.Image = global::System.Drawing.SystemIcons.Application.ToBitmap();
+			if (this.ExBr2.Image != null)
+			{
+				this.ExBr2.Image.Dispose();
+			}
 			this.ExBr2.Image = global::System.Drawing.SystemIcons.Application.ToBitmap();
+			if (this.ExBr3.Image != null)
+			{
+				this.ExBr3.Image.Dispose();
+			}
 			this.ExBr3.Image = global::System.Drawing.SystemIcons.Application.ToBitmap();
 			this.ExBr1.Enabled = false;
 			this.ExBr2.Enabled = false;
@@ -1498,21 +1517,27 @@ namespace StyleSheetPreview
 					this.ExBr1.Enabled = true;
 					global::System.Drawing.Icon Icn;
 					Icn = global::System.Drawing.Icon.ExtractAssociatedIcon(My.MySettingsProperty.Settings.ExBr1);
+					this.ExBr1.Image.Dispose();
 					this.ExBr1.Image = Icn.ToBitmap();
+					Icn.Dispose();
 				}
 				if (global::System.IO.File.Exists(My.MySettingsProperty.Settings.ExBr2))
 				{
 					this.ExBr2.Enabled = true;
 					global::System.Drawing.Icon Icn;
 					Icn = global::System.Drawing.Icon.ExtractAssociatedIcon(My.MySettingsProperty.Settings.ExBr2);
+					this.ExBr2.Image.Dispose();
 					this.ExBr2.Image = Icn.ToBitmap();
+					Icn.Dispose();
 				}
 				if (global::System.IO.File.Exists(My.MySettingsProperty.Settings.ExBr3))
 				{
 					this.ExBr3.Enabled = true;
 					global::System.Drawing.Icon Icn;
 					Icn = global::System.Drawing.Icon.ExtractAssociatedIcon(My.MySettingsProperty.Settings.ExBr3);
+					this.ExBr3.Image.Dispose();
 					this.ExBr3.Image = Icn.ToBitmap();
+					Icn.Dispose();
 				}
 			}
 			return true;

@@ -19,9 +19,9 @@ namespace StyleSheetPreview
             th1.Start();
 
         }
-        public static string SendData;
-        public static string ResHead;
-        public static string IndexStr;
+        public string SendData;
+        public string ResHead;
+        public string IndexStr;
         public static string ArtData;
         private TcpClient Client;
         public void HTTPSend()
@@ -37,10 +37,11 @@ namespace StyleSheetPreview
             {
                 vResBytes = new byte[1025];
                 intRecByte = Client.GetStream().Read(vResBytes, 0, vResBytes.Length);
-                ResHead = Encoding.GetEncoding(932).GetString(vResBytes);
+                ResHead = Encoding.GetEncoding(932).GetString(vResBytes, 0, intRecByte);
             }
             catch (IOException ex)
             {
+                Client.Close();
                 return;
             }
 
@@ -56,6 +57,7 @@ namespace StyleSheetPreview
 
             if (ResHead.Length == 0)
             {
+                Client.Close();
                 return;
             }
 
@@ -183,6 +185,7 @@ namespace StyleSheetPreview
             }
             catch (IOException ex)
             {
+                Client.Close();
                 return;
             }
             Client.Close();

@@ -69,6 +69,22 @@ namespace StyleSheetPreview.Tests
 		}
 
 		[Fact]
+		public void ClientsAtTheSameTimeEachGetTheFileTheyAskedFor()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "ssp-" + Path.GetRandomFileName());
+			Directory.CreateDirectory(dir);
+			File.WriteAllText(Path.Combine(dir, "a.css"), "a");
+			File.WriteAllText(Path.Combine(dir, "b.css"), "b");
+			My.MySettingsProperty.Settings.CurDir = dir;
+			var answers = new string[400];
+			System.Threading.Tasks.Parallel.For(0, answers.Length, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = 8 }, i => answers[i] = MainWindow.Get(i % 2 == 0 ? "/a.css" : "/b.css").Text);
+			for (int i = 0; i < answers.Length; i++)
+			{
+				Assert.Equal(i % 2 == 0 ? "a" : "b", answers[i]);
+			}
+		}
+
+		[Fact]
 		public void AccessControlRefusesClientsOutsideTheAllowedAddresses()
 		{
 			var settings = My.MySettingsProperty.Settings;
