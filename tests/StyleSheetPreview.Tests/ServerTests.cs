@@ -1,6 +1,7 @@
 using System.IO;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -77,7 +78,7 @@ namespace StyleSheetPreview.Tests
 			File.WriteAllText(Path.Combine(dir, "b.css"), "b");
 			My.MySettingsProperty.Settings.CurDir = dir;
 			var answers = new string[400];
-			System.Threading.Tasks.Parallel.For(0, answers.Length, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = 8 }, i => answers[i] = MainWindow.Get(i % 2 == 0 ? "/a.css" : "/b.css").Text);
+			Parallel.For(0, answers.Length, new ParallelOptions { MaxDegreeOfParallelism = 8 }, i => answers[i] = MainWindow.Get(i % 2 == 0 ? "/a.css" : "/b.css").Text);
 			for (int i = 0; i < answers.Length; i++)
 			{
 				Assert.Equal(i % 2 == 0 ? "a" : "b", answers[i]);
