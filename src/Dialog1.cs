@@ -43,8 +43,8 @@ namespace StyleSheetPreview
 			this.TableLayoutPanel1.ColumnCount = 2;
 			this.TableLayoutPanel1.ColumnStyles.Add(new global::System.Windows.Forms.ColumnStyle(global::System.Windows.Forms.SizeType.Percent, 50.0f));
 			this.TableLayoutPanel1.ColumnStyles.Add(new global::System.Windows.Forms.ColumnStyle(global::System.Windows.Forms.SizeType.Percent, 50.0f));
-			this.TableLayoutPanel1.Controls.Add((global::System.Windows.Forms.Control)this.OK_Button, 0, 0);
-			this.TableLayoutPanel1.Controls.Add((global::System.Windows.Forms.Control)this.Cancel_Button, 1, 0);
+			this.TableLayoutPanel1.Controls.Add(this.OK_Button, 0, 0);
+			this.TableLayoutPanel1.Controls.Add(this.Cancel_Button, 1, 0);
 			this.TableLayoutPanel1.Location = new global::System.Drawing.Point(50, 70);
 			this.TableLayoutPanel1.Name = "TableLayoutPanel1";
 			this.TableLayoutPanel1.RowCount = 1;
@@ -102,11 +102,11 @@ namespace StyleSheetPreview
 			this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
 			this.CancelButton = this.Cancel_Button;
 			this.ClientSize = new global::System.Drawing.Size(208, 108);
-			this.Controls.Add((global::System.Windows.Forms.Control)this.SetHeight);
-			this.Controls.Add((global::System.Windows.Forms.Control)this.SetWidth);
-			this.Controls.Add((global::System.Windows.Forms.Control)this.Label2);
-			this.Controls.Add((global::System.Windows.Forms.Control)this.Label1);
-			this.Controls.Add((global::System.Windows.Forms.Control)this.TableLayoutPanel1);
+			this.Controls.Add(this.SetHeight);
+			this.Controls.Add(this.SetWidth);
+			this.Controls.Add(this.Label2);
+			this.Controls.Add(this.Label1);
+			this.Controls.Add(this.TableLayoutPanel1);
 			this.FormBorderStyle = global::System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;

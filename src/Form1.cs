@@ -176,15 +176,15 @@ namespace StyleSheetPreview
 			this.TabControl1.SuspendLayout();
 			this.SuspendLayout();
 			//'MenuStrip1
-			this.MenuStrip1.Items.AddRange(new global::System.Windows.Forms.ToolStripItem[] { (global::System.Windows.Forms.ToolStripItem)this.ウィンドウ幅HToolStripMenuItem, (global::System.Windows.Forms.ToolStripItem)this.ExBr1, (global::System.Windows.Forms.ToolStripItem)this.ExBr2, (global::System.Windows.Forms.ToolStripItem)this.ExBr3, (global::System.Windows.Forms.ToolStripItem)this.RefBt });
+			this.MenuStrip1.Items.AddRange(new global::System.Windows.Forms.ToolStripItem[] { this.ウィンドウ幅HToolStripMenuItem, this.ExBr1, this.ExBr2, this.ExBr3, this.RefBt });
 			this.MenuStrip1.Location = new global::System.Drawing.Point(0, 0);
 			this.MenuStrip1.Name = "MenuStrip1";
 			this.MenuStrip1.Size = new global::System.Drawing.Size(464, 26);
 			this.MenuStrip1.TabIndex = 0;
 			this.MenuStrip1.Text = "MenuStrip1";
 			//'ウィンドウ幅HToolStripMenuItem
-			this.ウィンドウ幅HToolStripMenuItem.DropDownItems.AddRange(new global::System.Windows.Forms.ToolStripItem[] { (global::System.Windows.Forms.ToolStripItem)this.ToolStripMenuItem2, (global::System.Windows.Forms.ToolStripItem)this.ToolStripMenuItem3, (global::System.Windows.Forms.ToolStripItem)this.ToolStripMenuItem4, (global::System.Windows.Forms.ToolStripItem)this.ToolStripMenuItem5, (global::System.Windows.Forms.ToolStripItem)this.ToolStripMenuItem6, (global::System.Windows.Forms.ToolStripItem)this.ToolStripMenuItem7, (global::System.Windows.Forms.ToolStripItem)this.ToolStripMenuItem8, (global::System.Windows.Forms.ToolStripItem)this.任意指定ToolStripMenuItem });
-			this.ウィンドウ幅HToolStripMenuItem.Image = (global::System.Drawing.Image)My.Resources.Resources.res;
+			this.ウィンドウ幅HToolStripMenuItem.DropDownItems.AddRange(new global::System.Windows.Forms.ToolStripItem[] { this.ToolStripMenuItem2, this.ToolStripMenuItem3, this.ToolStripMenuItem4, this.ToolStripMenuItem5, this.ToolStripMenuItem6, this.ToolStripMenuItem7, this.ToolStripMenuItem8, this.任意指定ToolStripMenuItem });
+			this.ウィンドウ幅HToolStripMenuItem.Image = My.Resources.Resources.res;
 			this.ウィンドウ幅HToolStripMenuItem.ImageAlign = global::System.Drawing.ContentAlignment.TopLeft;
 			this.ウィンドウ幅HToolStripMenuItem.Name = "ウィンドウ幅HToolStripMenuItem";
 			this.ウィンドウ幅HToolStripMenuItem.Size = new global::System.Drawing.Size(127, 22);
@@ -238,13 +238,13 @@ namespace StyleSheetPreview
 			this.ExBr3.Text = "ToolStripMenuItem10";
 			//'RefBt
 			this.RefBt.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.RefBt.Image = (global::System.Drawing.Image)My.Resources.Resources.@ref;
+			this.RefBt.Image = My.Resources.Resources.@ref;
 			this.RefBt.Name = "RefBt";
 			this.RefBt.Size = new global::System.Drawing.Size(28, 22);
 			this.RefBt.Text = "更新";
 			//'TabPage4
-			this.TabPage4.Controls.Add((global::System.Windows.Forms.Control)this.GroupBox4);
-			this.TabPage4.Controls.Add((global::System.Windows.Forms.Control)this.PictureBox1);
+			this.TabPage4.Controls.Add(this.GroupBox4);
+			this.TabPage4.Controls.Add(this.PictureBox1);
 			this.TabPage4.Location = new global::System.Drawing.Point(4, 22);
 			this.TabPage4.Name = "TabPage4";
 			this.TabPage4.Padding = new global::System.Windows.Forms.Padding(3);
@@ -253,12 +253,12 @@ namespace StyleSheetPreview
 			this.TabPage4.Text = "バージョン情報";
 			this.TabPage4.UseVisualStyleBackColor = true;
 			//'GroupBox4
-			this.GroupBox4.Controls.Add((global::System.Windows.Forms.Control)this.Label16);
-			this.GroupBox4.Controls.Add((global::System.Windows.Forms.Control)this.Label15);
-			this.GroupBox4.Controls.Add((global::System.Windows.Forms.Control)this.Label14);
-			this.GroupBox4.Controls.Add((global::System.Windows.Forms.Control)this.Label13);
-			this.GroupBox4.Controls.Add((global::System.Windows.Forms.Control)this.SVer);
-			this.GroupBox4.Controls.Add((global::System.Windows.Forms.Control)this.SName);
+			this.GroupBox4.Controls.Add(this.Label16);
+			this.GroupBox4.Controls.Add(this.Label15);
+			this.GroupBox4.Controls.Add(this.Label14);
+			this.GroupBox4.Controls.Add(this.Label13);
+			this.GroupBox4.Controls.Add(this.SVer);
+			this.GroupBox4.Controls.Add(this.SName);
 			this.GroupBox4.Location = new global::System.Drawing.Point(140, 6);
 			this.GroupBox4.Name = "GroupBox4";
 			this.GroupBox4.Size = new global::System.Drawing.Size(308, 128);
@@ -301,7 +301,7 @@ namespace StyleSheetPreview
 			this.SVer.Text = "Label13";
 			//'SName
 			this.SName.AutoSize = true;
-			this.SName.Font = new global::System.Drawing.Font("MS UI Gothic", 18.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			this.SName.Font = new global::System.Drawing.Font("MS UI Gothic", 18.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 128);
 			this.SName.Location = new global::System.Drawing.Point(6, 15);
 			this.SName.Name = "SName";
 			this.SName.Size = new global::System.Drawing.Size(87, 24);
@@ -317,7 +317,7 @@ namespace StyleSheetPreview
 			this.PictureBox1.TabStop = false;
 			//'TabPage3
 			this.TabPage3.AutoScroll = true;
-			this.TabPage3.Controls.Add((global::System.Windows.Forms.Control)this.TableLayoutPanel2);
+			this.TabPage3.Controls.Add(this.TableLayoutPanel2);
 			this.TabPage3.Location = new global::System.Drawing.Point(4, 22);
 			this.TabPage3.Name = "TabPage3";
 			this.TabPage3.Padding = new global::System.Windows.Forms.Padding(3);
@@ -328,10 +328,10 @@ namespace StyleSheetPreview
 			//'TableLayoutPanel2
 			this.TableLayoutPanel2.ColumnCount = 1;
 			this.TableLayoutPanel2.ColumnStyles.Add(new global::System.Windows.Forms.ColumnStyle(global::System.Windows.Forms.SizeType.Absolute, 450.0f));
-			this.TableLayoutPanel2.Controls.Add((global::System.Windows.Forms.Control)this.TableLayoutPanel3, 0, 3);
-			this.TableLayoutPanel2.Controls.Add((global::System.Windows.Forms.Control)this.GroupBox1, 0, 0);
-			this.TableLayoutPanel2.Controls.Add((global::System.Windows.Forms.Control)this.GroupBox2, 0, 1);
-			this.TableLayoutPanel2.Controls.Add((global::System.Windows.Forms.Control)this.GroupBox3, 0, 2);
+			this.TableLayoutPanel2.Controls.Add(this.TableLayoutPanel3, 0, 3);
+			this.TableLayoutPanel2.Controls.Add(this.GroupBox1, 0, 0);
+			this.TableLayoutPanel2.Controls.Add(this.GroupBox2, 0, 1);
+			this.TableLayoutPanel2.Controls.Add(this.GroupBox3, 0, 2);
 			this.TableLayoutPanel2.Dock = global::System.Windows.Forms.DockStyle.Top;
 			this.TableLayoutPanel2.Location = new global::System.Drawing.Point(3, 3);
 			this.TableLayoutPanel2.Name = "TableLayoutPanel2";
@@ -346,8 +346,8 @@ namespace StyleSheetPreview
 			this.TableLayoutPanel3.ColumnCount = 2;
 			this.TableLayoutPanel3.ColumnStyles.Add(new global::System.Windows.Forms.ColumnStyle(global::System.Windows.Forms.SizeType.Percent, 69.36937f));
 			this.TableLayoutPanel3.ColumnStyles.Add(new global::System.Windows.Forms.ColumnStyle(global::System.Windows.Forms.SizeType.Percent, 30.63063f));
-			this.TableLayoutPanel3.Controls.Add((global::System.Windows.Forms.Control)this.Button5, 0, 0);
-			this.TableLayoutPanel3.Controls.Add((global::System.Windows.Forms.Control)this.Button6, 1, 0);
+			this.TableLayoutPanel3.Controls.Add(this.Button5, 0, 0);
+			this.TableLayoutPanel3.Controls.Add(this.Button6, 1, 0);
 			this.TableLayoutPanel3.Dock = global::System.Windows.Forms.DockStyle.Fill;
 			this.TableLayoutPanel3.Location = new global::System.Drawing.Point(3, 389);
 			this.TableLayoutPanel3.Name = "TableLayoutPanel3";
@@ -372,15 +372,15 @@ namespace StyleSheetPreview
 			this.Button6.Text = "設定の保存先を開く";
 			this.Button6.UseVisualStyleBackColor = true;
 			//'GroupBox1
-			this.GroupBox1.Controls.Add((global::System.Windows.Forms.Control)this.SetAccIP);
-			this.GroupBox1.Controls.Add((global::System.Windows.Forms.Control)this.Button1);
-			this.GroupBox1.Controls.Add((global::System.Windows.Forms.Control)this.SetAAIP);
-			this.GroupBox1.Controls.Add((global::System.Windows.Forms.Control)this.Label5);
-			this.GroupBox1.Controls.Add((global::System.Windows.Forms.Control)this.Label4);
-			this.GroupBox1.Controls.Add((global::System.Windows.Forms.Control)this.SetCur);
-			this.GroupBox1.Controls.Add((global::System.Windows.Forms.Control)this.Label3);
-			this.GroupBox1.Controls.Add((global::System.Windows.Forms.Control)this.SetPortNum);
-			this.GroupBox1.Controls.Add((global::System.Windows.Forms.Control)this.Label2);
+			this.GroupBox1.Controls.Add(this.SetAccIP);
+			this.GroupBox1.Controls.Add(this.Button1);
+			this.GroupBox1.Controls.Add(this.SetAAIP);
+			this.GroupBox1.Controls.Add(this.Label5);
+			this.GroupBox1.Controls.Add(this.Label4);
+			this.GroupBox1.Controls.Add(this.SetCur);
+			this.GroupBox1.Controls.Add(this.Label3);
+			this.GroupBox1.Controls.Add(this.SetPortNum);
+			this.GroupBox1.Controls.Add(this.Label2);
 			this.GroupBox1.Dock = global::System.Windows.Forms.DockStyle.Fill;
 			this.GroupBox1.Location = new global::System.Drawing.Point(3, 3);
 			this.GroupBox1.Name = "GroupBox1";
@@ -447,20 +447,20 @@ namespace StyleSheetPreview
 			this.Label2.TabIndex = 0;
 			this.Label2.Text = "ポート番号";
 			//'GroupBox2
-			this.GroupBox2.Controls.Add((global::System.Windows.Forms.Control)this.EndTextSave);
-			this.GroupBox2.Controls.Add((global::System.Windows.Forms.Control)this.SetSaveWS);
-			this.GroupBox2.Controls.Add((global::System.Windows.Forms.Control)this.SetSaveWP);
-			this.GroupBox2.Controls.Add((global::System.Windows.Forms.Control)this.SetExBr3);
-			this.GroupBox2.Controls.Add((global::System.Windows.Forms.Control)this.ExSelB3);
-			this.GroupBox2.Controls.Add((global::System.Windows.Forms.Control)this.SetExBr2);
-			this.GroupBox2.Controls.Add((global::System.Windows.Forms.Control)this.ExSelB2);
-			this.GroupBox2.Controls.Add((global::System.Windows.Forms.Control)this.Label9);
-			this.GroupBox2.Controls.Add((global::System.Windows.Forms.Control)this.SetExBr1);
-			this.GroupBox2.Controls.Add((global::System.Windows.Forms.Control)this.Label8);
-			this.GroupBox2.Controls.Add((global::System.Windows.Forms.Control)this.ExSelB1);
-			this.GroupBox2.Controls.Add((global::System.Windows.Forms.Control)this.Label7);
-			this.GroupBox2.Controls.Add((global::System.Windows.Forms.Control)this.SetCSSPath);
-			this.GroupBox2.Controls.Add((global::System.Windows.Forms.Control)this.Label6);
+			this.GroupBox2.Controls.Add(this.EndTextSave);
+			this.GroupBox2.Controls.Add(this.SetSaveWS);
+			this.GroupBox2.Controls.Add(this.SetSaveWP);
+			this.GroupBox2.Controls.Add(this.SetExBr3);
+			this.GroupBox2.Controls.Add(this.ExSelB3);
+			this.GroupBox2.Controls.Add(this.SetExBr2);
+			this.GroupBox2.Controls.Add(this.ExSelB2);
+			this.GroupBox2.Controls.Add(this.Label9);
+			this.GroupBox2.Controls.Add(this.SetExBr1);
+			this.GroupBox2.Controls.Add(this.Label8);
+			this.GroupBox2.Controls.Add(this.ExSelB1);
+			this.GroupBox2.Controls.Add(this.Label7);
+			this.GroupBox2.Controls.Add(this.SetCSSPath);
+			this.GroupBox2.Controls.Add(this.Label6);
 			this.GroupBox2.Dock = global::System.Windows.Forms.DockStyle.Fill;
 			this.GroupBox2.Location = new global::System.Drawing.Point(3, 127);
 			this.GroupBox2.Name = "GroupBox2";
@@ -562,11 +562,11 @@ namespace StyleSheetPreview
 			this.Label6.TabIndex = 0;
 			this.Label6.Text = "CSSファイルパス";
 			//'GroupBox3
-			this.GroupBox3.Controls.Add((global::System.Windows.Forms.Control)this.IEV);
-			this.GroupBox3.Controls.Add((global::System.Windows.Forms.Control)this.EnGPUAcc);
-			this.GroupBox3.Controls.Add((global::System.Windows.Forms.Control)this.Label12);
-			this.GroupBox3.Controls.Add((global::System.Windows.Forms.Control)this.Label11);
-			this.GroupBox3.Controls.Add((global::System.Windows.Forms.Control)this.Label10);
+			this.GroupBox3.Controls.Add(this.IEV);
+			this.GroupBox3.Controls.Add(this.EnGPUAcc);
+			this.GroupBox3.Controls.Add(this.Label12);
+			this.GroupBox3.Controls.Add(this.Label11);
+			this.GroupBox3.Controls.Add(this.Label10);
 			this.GroupBox3.Dock = global::System.Windows.Forms.DockStyle.Fill;
 			this.GroupBox3.Location = new global::System.Drawing.Point(3, 299);
 			this.GroupBox3.Name = "GroupBox3";
@@ -613,7 +613,7 @@ namespace StyleSheetPreview
 			this.Label10.TabIndex = 0;
 			this.Label10.Text = "エミュレートIEバージョン";
 			//'TabPage2
-			this.TabPage2.Controls.Add((global::System.Windows.Forms.Control)this.TableLayoutPanel1);
+			this.TabPage2.Controls.Add(this.TableLayoutPanel1);
 			this.TabPage2.Location = new global::System.Drawing.Point(4, 22);
 			this.TabPage2.Name = "TabPage2";
 			this.TabPage2.Padding = new global::System.Windows.Forms.Padding(3);
@@ -624,8 +624,8 @@ namespace StyleSheetPreview
 			//'TableLayoutPanel1
 			this.TableLayoutPanel1.ColumnCount = 1;
 			this.TableLayoutPanel1.ColumnStyles.Add(new global::System.Windows.Forms.ColumnStyle());
-			this.TableLayoutPanel1.Controls.Add((global::System.Windows.Forms.Control)this.Label1, 0, 0);
-			this.TableLayoutPanel1.Controls.Add((global::System.Windows.Forms.Control)this.HTMLCode, 0, 1);
+			this.TableLayoutPanel1.Controls.Add(this.Label1, 0, 0);
+			this.TableLayoutPanel1.Controls.Add(this.HTMLCode, 0, 1);
 			this.TableLayoutPanel1.Dock = global::System.Windows.Forms.DockStyle.Fill;
 			this.TableLayoutPanel1.Location = new global::System.Drawing.Point(3, 3);
 			this.TableLayoutPanel1.Name = "TableLayoutPanel1";
@@ -651,7 +651,7 @@ namespace StyleSheetPreview
 			this.HTMLCode.Size = new global::System.Drawing.Size(444, 362);
 			this.HTMLCode.TabIndex = 1;
 			//'TabPage1
-			this.TabPage1.Controls.Add((global::System.Windows.Forms.Control)this.MainSpCont);
+			this.TabPage1.Controls.Add(this.MainSpCont);
 			this.TabPage1.Location = new global::System.Drawing.Point(4, 22);
 			this.TabPage1.Margin = new global::System.Windows.Forms.Padding(0);
 			this.TabPage1.Name = "TabPage1";
@@ -669,10 +669,10 @@ namespace StyleSheetPreview
 			this.MainSpCont.Name = "MainSpCont";
 			this.MainSpCont.Orientation = global::System.Windows.Forms.Orientation.Horizontal;
 			//'MainSpCont.Panel1
-			this.MainSpCont.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.TextBox1);
+			this.MainSpCont.Panel1.Controls.Add(this.TextBox1);
 			this.MainSpCont.Panel1MinSize = 80;
 			//'MainSpCont.Panel2
-			this.MainSpCont.Panel2.Controls.Add((global::System.Windows.Forms.Control)this.IE);
+			this.MainSpCont.Panel2.Controls.Add(this.IE);
 			this.MainSpCont.Size = new global::System.Drawing.Size(456, 435);
 			this.MainSpCont.SplitterDistance = 81;
 			this.MainSpCont.SplitterWidth = 2;
@@ -681,7 +681,7 @@ namespace StyleSheetPreview
 			this.TextBox1.BackColor = global::System.Drawing.SystemColors.Info;
 			this.TextBox1.BorderStyle = global::System.Windows.Forms.BorderStyle.None;
 			this.TextBox1.Dock = global::System.Windows.Forms.DockStyle.Fill;
-			this.TextBox1.Font = new global::System.Drawing.Font("ＭＳ ゴシック", 12.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			this.TextBox1.Font = new global::System.Drawing.Font("ＭＳ ゴシック", 12.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 128);
 			this.TextBox1.ForeColor = global::System.Drawing.SystemColors.InfoText;
 			this.TextBox1.Location = new global::System.Drawing.Point(0, 0);
 			this.TextBox1.Margin = new global::System.Windows.Forms.Padding(0);
@@ -701,10 +701,10 @@ namespace StyleSheetPreview
 			this.IE.TabIndex = 0;
 			this.IE.WebBrowserShortcutsEnabled = false;
 			//'TabControl1
-			this.TabControl1.Controls.Add((global::System.Windows.Forms.Control)this.TabPage1);
-			this.TabControl1.Controls.Add((global::System.Windows.Forms.Control)this.TabPage2);
-			this.TabControl1.Controls.Add((global::System.Windows.Forms.Control)this.TabPage3);
-			this.TabControl1.Controls.Add((global::System.Windows.Forms.Control)this.TabPage4);
+			this.TabControl1.Controls.Add(this.TabPage1);
+			this.TabControl1.Controls.Add(this.TabPage2);
+			this.TabControl1.Controls.Add(this.TabPage3);
+			this.TabControl1.Controls.Add(this.TabPage4);
 			this.TabControl1.Dock = global::System.Windows.Forms.DockStyle.Fill;
 			this.TabControl1.Location = new global::System.Drawing.Point(0, 26);
 			this.TabControl1.Margin = new global::System.Windows.Forms.Padding(0);
@@ -716,8 +716,8 @@ namespace StyleSheetPreview
 			this.AutoScaleDimensions = new global::System.Drawing.SizeF(6.0f, 12.0f);
 			this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new global::System.Drawing.Size(464, 487);
-			this.Controls.Add((global::System.Windows.Forms.Control)this.TabControl1);
-			this.Controls.Add((global::System.Windows.Forms.Control)this.MenuStrip1);
+			this.Controls.Add(this.TabControl1);
+			this.Controls.Add(this.MenuStrip1);
 			this.Name = "Form1";
 			this.MenuStrip1.ResumeLayout(false);
 			this.MenuStrip1.PerformLayout();
@@ -1072,7 +1072,7 @@ namespace StyleSheetPreview
             // width with the title.
             this.SVer.Location = new System.Drawing.Point(SName.Location.X + SName.Width - SVer.Width , SVer.Location.Y);
 			this.Icon = My.Resources.Resources.MainIcon;
-			this.PictureBox1.Image = (global::System.Drawing.Image)My.Resources.Resources.Logo;
+			this.PictureBox1.Image = My.Resources.Resources.Logo;
 			return;
 		}
 
