@@ -1037,11 +1037,11 @@ namespace StyleSheetPreview
 		private void IEV_ValueChanged(object sender, global::System.EventArgs e)
 		{
 			// GPU rendering can be chosen only when the emulated version is above 8.
-			if (decimal.Compare(this.IEV.Value, 8) > 0)
+			if (this.IEV.Value > 8)
 			{
 				this.EnGPUAcc.Enabled = true;
 			}
-			if (decimal.Compare(this.IEV.Value, 8) <= 0)
+			if (this.IEV.Value <= 8)
 			{
 				this.EnGPUAcc.Enabled = false;
 			}
@@ -1287,15 +1287,15 @@ namespace StyleSheetPreview
 			}
 			// An embedded browser older than 7 pins the spinner to its own major version and
 			// disables it, so a value below the designer's minimum of 7 can never be chosen.
-			if (Operators.ConditionalCompareObjectLess(Conversion.Int((object)this.IE.Version.Major.ToString()), 7, false))
+			if (this.IE.Version.Major < 7)
 			{
-				this.IEV.Maximum = Conversions.ToDecimal(this.IE.Version.Major.ToString());
-				this.IEV.Minimum = Conversions.ToDecimal(this.IE.Version.Major.ToString());
+				this.IEV.Maximum = this.IE.Version.Major;
+				this.IEV.Minimum = this.IE.Version.Major;
 				this.IEV.Enabled = false;
 			}
 			// The maximum always follows the installed browser, so emulating a version newer than
 			// the one installed cannot be chosen.
-			this.IEV.Maximum = Conversions.ToDecimal(this.IE.Version.Major.ToString());
+			this.IEV.Maximum = this.IE.Version.Major;
 			global::Microsoft.Win32.RegistryKey Rgsu;
 			Rgsu = global::Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_BROWSER_EMULATION\\");
 			short Bl;
@@ -1303,14 +1303,14 @@ namespace StyleSheetPreview
 			// replace with the spinner's minimum.
 			Bl = Conversions.ToShort(Rgsu.GetValue(Path.GetFileName(global::System.Windows.Forms.Application.ExecutablePath)));
 			Rgsu.Close();
-			if ((double)Bl != 0.0)
+			if (Bl != 0)
 			{
 				// This reverses the multiply by 1000 in SetSave, for example a stored 9000 becomes
 				// 9. A stored value above the spinner's Maximum or below its Minimum makes this
 				// assignment throw.
-				this.IEV.Value = (decimal)((double)Bl / (double)1000.0f);
+				this.IEV.Value = (decimal)Bl / 1000;
 			}
-			if ((double)Bl == 0.0)
+			if (Bl == 0)
 			{
 				this.IEV.Value = this.IEV.Minimum;
 			}
