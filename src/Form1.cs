@@ -887,7 +887,7 @@ namespace StyleSheetPreview
 			this.ExBrowser(3);
 		}
 
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]private void Form1_FormClosing(object sender, global::System.Windows.Forms.FormClosingEventArgs e)
+		private void Form1_FormClosing(object sender, global::System.Windows.Forms.FormClosingEventArgs e)
 		{
 			this.SetSave();
 			// The thread is aborted after the settings are saved, so the saved state does not
@@ -1050,8 +1050,7 @@ namespace StyleSheetPreview
 
 		private void PresetWindowSize(object sender, global::System.EventArgs e)
 		{
-			global::System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem;
-			ToolStripMenuItem = (global::System.Windows.Forms.ToolStripMenuItem)sender;
+			global::System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem = (global::System.Windows.Forms.ToolStripMenuItem)sender;
 			// The preset's menu text is parsed as the width, so each preset item's Text must be an
 			// integer.
 			this.SizeChg(Conversions.ToInteger(ToolStripMenuItem.Text), -1);
@@ -1120,8 +1119,7 @@ namespace StyleSheetPreview
 
 		private void Button6_Click(object sender, global::System.EventArgs e)
 		{
-			global::System.Configuration.Configuration Cfg;
-			Cfg = global::System.Configuration.ConfigurationManager.OpenExeConfiguration(global::System.Configuration.ConfigurationUserLevel.PerUserRoamingAndLocal);
+			global::System.Configuration.Configuration Cfg = global::System.Configuration.ConfigurationManager.OpenExeConfiguration(global::System.Configuration.ConfigurationUserLevel.PerUserRoamingAndLocal);
 			global::System.Diagnostics.Process.Start("explorer.exe", "/select, \"" + Cfg.FilePath + "\"");
 			return;
 		}
@@ -1145,11 +1143,8 @@ namespace StyleSheetPreview
 
 		private void Button2_Click(object sender, global::System.EventArgs e)
 		{
-			global::System.Windows.Forms.Button Button;
-			Button = (global::System.Windows.Forms.Button)sender;
-			string st;
-			string Sl;
-			st = "";
+			global::System.Windows.Forms.Button Button = (global::System.Windows.Forms.Button)sender;
+			string st = "";
 			// The three browse buttons share this handler and are told apart by their Name.
 			switch (Button.Name)
 			{
@@ -1174,7 +1169,7 @@ namespace StyleSheetPreview
 				// The dialog opens in the folder of the browser already set, if there is one.
 				st = Path.GetDirectoryName(st);
 			}
-			Sl = this.BrowserSelect(st);
+			string Sl = this.BrowserSelect(st);
 			if (Operators.CompareString(Sl, "", false) != 0)
 			{
 				switch (Button.Name)
@@ -1264,8 +1259,7 @@ namespace StyleSheetPreview
 			this.EndTextSave.Checked          = My.MySettingsProperty.Settings.LastCSSTextSave;
 			if (this.SetSaveWS.CheckState == global::System.Windows.Forms.CheckState.Checked)
 			{
-				string[] ws;
-				ws = My.MySettingsProperty.Settings.WindowSize.Split(new[] { ',' });
+				string[] ws = My.MySettingsProperty.Settings.WindowSize.Split(new[] { ',' });
 				// A stored "0,0" means nothing has been recorded yet, so the designer size is
 				// kept. The value must hold two comma-separated integers, or the conversion
 				// throws.
@@ -1276,8 +1270,7 @@ namespace StyleSheetPreview
 			}
 			if (this.SetSaveWP.CheckState == global::System.Windows.Forms.CheckState.Checked)
 			{
-				string[] wp;
-				wp = My.MySettingsProperty.Settings.WindowPos.Split(new[] { ',' });
+				string[] wp = My.MySettingsProperty.Settings.WindowPos.Split(new[] { ',' });
 				// A stored "0,0" means no position has been recorded, so the window opens where
 				// Windows places it.
 				if ((Conversions.ToInteger(wp[0]) + Conversions.ToInteger(wp[1])) != 0)
@@ -1296,12 +1289,10 @@ namespace StyleSheetPreview
 			// The maximum always follows the installed browser, so emulating a version newer than
 			// the one installed cannot be chosen.
 			this.IEV.Maximum = this.IE.Version.Major;
-			global::Microsoft.Win32.RegistryKey Rgsu;
-			Rgsu = global::Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_BROWSER_EMULATION\\");
-			short Bl;
+			global::Microsoft.Win32.RegistryKey Rgsu = global::Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_BROWSER_EMULATION\\");
 			// A missing registry value converts to 0, which the next steps treat as unset and
 			// replace with the spinner's minimum.
-			Bl = Conversions.ToShort(Rgsu.GetValue(Path.GetFileName(global::System.Windows.Forms.Application.ExecutablePath)));
+			short Bl = Conversions.ToShort(Rgsu.GetValue(Path.GetFileName(global::System.Windows.Forms.Application.ExecutablePath)));
 			Rgsu.Close();
 			if (Bl != 0)
 			{
@@ -1314,10 +1305,8 @@ namespace StyleSheetPreview
 			{
 				this.IEV.Value = this.IEV.Minimum;
 			}
-			global::Microsoft.Win32.RegistryKey Rgsu2;
-			Rgsu2 = global::Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_GPU_RENDERING\\");
-			short Bl2;
-			Bl2 = Conversions.ToShort(Rgsu2.GetValue(Path.GetFileName(global::System.Windows.Forms.Application.ExecutablePath)));
+			global::Microsoft.Win32.RegistryKey Rgsu2 = global::Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_GPU_RENDERING\\");
+			short Bl2 = Conversions.ToShort(Rgsu2.GetValue(Path.GetFileName(global::System.Windows.Forms.Application.ExecutablePath)));
 			Rgsu2.Close();
 			this.EnGPUAcc.Checked = Bl2 != 0;
 			return true;
@@ -1362,14 +1351,12 @@ namespace StyleSheetPreview
 			{
 				My.MySettingsProperty.Settings.WindowPos = Conversions.ToString(NormalPos.X) + "," + Conversions.ToString(NormalPos.Y);
 			}
-			global::Microsoft.Win32.RegistryKey Rgsu;
-			Rgsu = global::Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_BROWSER_EMULATION\\");
+			global::Microsoft.Win32.RegistryKey Rgsu = global::Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_BROWSER_EMULATION\\");
 			// The emulation value is the version times 1000, so a spinner value of 11 is written
 			// as 11000; SetLoad divides by 1000 to read it back.
 			Rgsu.SetValue(Path.GetFileName(global::System.Windows.Forms.Application.ExecutablePath), this.IEV.Value * 1000, global::Microsoft.Win32.RegistryValueKind.DWord);
 			Rgsu.Close();
-			global::Microsoft.Win32.RegistryKey Rgsu2;
-			Rgsu2 = global::Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_GPU_RENDERING\\");
+			global::Microsoft.Win32.RegistryKey Rgsu2 = global::Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_GPU_RENDERING\\");
 			// The check state is stored as a DWORD, so Checked is 1 and Unchecked is 0. SetLoad
 			// reads any nonzero value as enabled.
 			Rgsu2.SetValue(Path.GetFileName(global::System.Windows.Forms.Application.ExecutablePath), this.EnGPUAcc.CheckState, global::Microsoft.Win32.RegistryValueKind.DWord);
@@ -1410,10 +1397,9 @@ namespace StyleSheetPreview
 
 		public void SvSetup()
 		{
-			global::System.Net.Sockets.TcpListener MsTcp;
 			// The port is read once, when the thread starts. A new port takes effect only after
 			// the thread is restarted in Button5_Click.
-			MsTcp = new global::System.Net.Sockets.TcpListener(global::System.Net.IPAddress.Any, My.MySettingsProperty.Settings.ServPort);
+			global::System.Net.Sockets.TcpListener MsTcp = new global::System.Net.Sockets.TcpListener(global::System.Net.IPAddress.Any, My.MySettingsProperty.Settings.ServPort);
 			this.n = true;
 			try
 			{
@@ -1422,14 +1408,12 @@ namespace StyleSheetPreview
 				// before it polls again, until the thread is aborted.
 				while (true)
 				{
-					global::System.Net.Sockets.TcpClient TCL;
 					if (MsTcp.Pending())
 					{
-						TCL = MsTcp.AcceptTcpClient();
-						HTTPSv SvTh;
+						global::System.Net.Sockets.TcpClient TCL = MsTcp.AcceptTcpClient();
 						// Each accepted client is passed to HTTPSv; this loop keeps no reference
 						// to it.
-						SvTh = new HTTPSv(TCL);
+						new HTTPSv(TCL);
 					}
 					else
 					{
@@ -1437,22 +1421,16 @@ namespace StyleSheetPreview
 					}
 				}
 			}
-			catch (global::System.Threading.ThreadAbortException ex)
+			catch (global::System.Threading.ThreadAbortException)
 			{
-				global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
 				MsTcp.Stop();
 				MsTcp.Server.Close();
-				global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
-			catch (global::System.Exception ex2)
+			catch (global::System.Exception Ex)
 			{
-				global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex2);
-				global::System.Exception Ex;
-				Ex = ex2;
 				// ServiceNotification lets this worker thread show a message without an owner
 				// window.
 				global::System.Windows.Forms.MessageBox.Show("サーバーエラーが発生しました。" + global::Microsoft.VisualBasic.Constants.vbLf + global::Microsoft.VisualBasic.Constants.vbLf + Ex.Message, "サーバー起動エラー", global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand, global::System.Windows.Forms.MessageBoxDefaultButton.Button1, global::System.Windows.Forms.MessageBoxOptions.ServiceNotification);
-				global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
 			return;
 		}
@@ -1515,8 +1493,7 @@ namespace StyleSheetPreview
 				if (global::System.IO.File.Exists(My.MySettingsProperty.Settings.ExBr1))
 				{
 					this.ExBr1.Enabled = true;
-					global::System.Drawing.Icon Icn;
-					Icn = global::System.Drawing.Icon.ExtractAssociatedIcon(My.MySettingsProperty.Settings.ExBr1);
+					global::System.Drawing.Icon Icn = global::System.Drawing.Icon.ExtractAssociatedIcon(My.MySettingsProperty.Settings.ExBr1);
 					this.ExBr1.Image.Dispose();
 					this.ExBr1.Image = Icn.ToBitmap();
 					Icn.Dispose();
@@ -1524,8 +1501,7 @@ namespace StyleSheetPreview
 				if (global::System.IO.File.Exists(My.MySettingsProperty.Settings.ExBr2))
 				{
 					this.ExBr2.Enabled = true;
-					global::System.Drawing.Icon Icn;
-					Icn = global::System.Drawing.Icon.ExtractAssociatedIcon(My.MySettingsProperty.Settings.ExBr2);
+					global::System.Drawing.Icon Icn = global::System.Drawing.Icon.ExtractAssociatedIcon(My.MySettingsProperty.Settings.ExBr2);
 					this.ExBr2.Image.Dispose();
 					this.ExBr2.Image = Icn.ToBitmap();
 					Icn.Dispose();
@@ -1533,8 +1509,7 @@ namespace StyleSheetPreview
 				if (global::System.IO.File.Exists(My.MySettingsProperty.Settings.ExBr3))
 				{
 					this.ExBr3.Enabled = true;
-					global::System.Drawing.Icon Icn;
-					Icn = global::System.Drawing.Icon.ExtractAssociatedIcon(My.MySettingsProperty.Settings.ExBr3);
+					global::System.Drawing.Icon Icn = global::System.Drawing.Icon.ExtractAssociatedIcon(My.MySettingsProperty.Settings.ExBr3);
 					this.ExBr3.Image.Dispose();
 					this.ExBr3.Image = Icn.ToBitmap();
 					Icn.Dispose();
@@ -1545,8 +1520,7 @@ namespace StyleSheetPreview
 
 		public string BrowserSelect(string CurSel)
 		{
-			global::System.Windows.Forms.OpenFileDialog OFD;
-			OFD = new global::System.Windows.Forms.OpenFileDialog();
+			global::System.Windows.Forms.OpenFileDialog OFD = new global::System.Windows.Forms.OpenFileDialog();
 			OFD.FileName = "";
 			OFD.InitialDirectory = global::System.Environment.GetFolderPath(global::System.Environment.SpecialFolder.Desktop);
 			if (Operators.CompareString(CurSel, "", false) != 0)
