@@ -29,25 +29,18 @@ namespace StyleSheetPreview
             byte[] vSendBytes;
             string vResponse;
             string vContentType;
-            byte[] T;
 
-            byte[] vResBytes;
-            int intRecByte;
             try
             {
-                vResBytes = new byte[1025];
-                intRecByte = Client.GetStream().Read(vResBytes, 0, vResBytes.Length);
+                byte[] vResBytes = new byte[1025];
+                int intRecByte = Client.GetStream().Read(vResBytes, 0, vResBytes.Length);
                 ResHead = Encoding.GetEncoding(932).GetString(vResBytes, 0, intRecByte);
             }
-            catch (IOException ex)
+            catch (IOException)
             {
                 Client.Close();
                 return;
             }
-
-
-
-
 
             var cSpRegex = new Regex("^GET(?<url>.*?)HTTP");
             var vmatch = cSpRegex.Match(ResHead);
@@ -102,10 +95,9 @@ namespace StyleSheetPreview
             {
 
                 vContentType = "text/html";
-                string vCharSet = "UTF-8";
                 var cSpRegex1 = new Regex("charset\\=(?<CharSet>.[a-z|A-Z|0-9].*?)[\"|>]", RegexOptions.IgnoreCase);
                 var vmatch1 = cSpRegex1.Match("" + ArtData);
-                vCharSet = vmatch1.Groups["CharSet"].ToString().ToUpper();
+                string vCharSet = vmatch1.Groups["CharSet"].ToString().ToUpper();
 
                 switch (vCharSet)
                 {
@@ -174,16 +166,16 @@ namespace StyleSheetPreview
 
             SendData = "HTTP/1.1 " + vResponse + "\nDate: " + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.UtcNow) + "\nServer: " + Form1.SoftName + " " + Form1.SoftVer + "\nConnection: close\nContent-Type: " + vContentType + ";\n\n";
 
-            T = System.Text.Encoding.UTF8.GetBytes(SendData);
+            byte[] vHeadBytes = System.Text.Encoding.UTF8.GetBytes(SendData);
             try
             {
                 Client.GetStream().Flush();
-                Client.GetStream().Write(T, 0, T.Length);
+                Client.GetStream().Write(vHeadBytes, 0, vHeadBytes.Length);
                 Client.GetStream().Write(vSendBytes, 0, vSendBytes.Length);
                 Client.GetStream().Flush();
                 Client.GetStream().Close();
             }
-            catch (IOException ex)
+            catch (IOException)
             {
                 Client.Close();
                 return;
