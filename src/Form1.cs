@@ -815,17 +815,17 @@ namespace StyleSheetPreview
 		internal virtual global::System.Windows.Forms.CheckBox SetSaveWS { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]set; }
 		internal virtual global::System.Windows.Forms.CheckBox SetSaveWP { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]set; }
 		internal virtual global::System.Windows.Forms.TextBox SetExBr3 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]set; }
-		internal virtual global::System.Windows.Forms.Button ExSelB3 { get { return _ExSelB3; } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]set { global::System.EventHandler EventHandler = new global::System.EventHandler(this.Button2_Click); if (_ExSelB3 != null) { _ExSelB3.Click -= EventHandler; } _ExSelB3 = value; if (_ExSelB3 != null) { _ExSelB3.Click += EventHandler; } }
+		internal virtual global::System.Windows.Forms.Button ExSelB3 { get { return _ExSelB3; } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]set { global::System.EventHandler EventHandler = new global::System.EventHandler(this.ExSelB_Click); if (_ExSelB3 != null) { _ExSelB3.Click -= EventHandler; } _ExSelB3 = value; if (_ExSelB3 != null) { _ExSelB3.Click += EventHandler; } }
 		}
 
 		internal virtual global::System.Windows.Forms.TextBox SetExBr2 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]set; }
-		internal virtual global::System.Windows.Forms.Button ExSelB2 { get { return _ExSelB2; } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]set { global::System.EventHandler EventHandler = new global::System.EventHandler(this.Button2_Click); if (_ExSelB2 != null) { _ExSelB2.Click -= EventHandler; } _ExSelB2 = value; if (_ExSelB2 != null) { _ExSelB2.Click += EventHandler; } }
+		internal virtual global::System.Windows.Forms.Button ExSelB2 { get { return _ExSelB2; } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]set { global::System.EventHandler EventHandler = new global::System.EventHandler(this.ExSelB_Click); if (_ExSelB2 != null) { _ExSelB2.Click -= EventHandler; } _ExSelB2 = value; if (_ExSelB2 != null) { _ExSelB2.Click += EventHandler; } }
 		}
 
 		internal virtual global::System.Windows.Forms.Label Label9 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]set; }
 		internal virtual global::System.Windows.Forms.TextBox SetExBr1 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]set; }
 		internal virtual global::System.Windows.Forms.Label Label8 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]set; }
-		internal virtual global::System.Windows.Forms.Button ExSelB1 { get { return _ExSelB1; } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]set { global::System.EventHandler EventHandler = new global::System.EventHandler(this.Button2_Click); if (_ExSelB1 != null) { _ExSelB1.Click -= EventHandler; } _ExSelB1 = value; if (_ExSelB1 != null) { _ExSelB1.Click += EventHandler; } }
+		internal virtual global::System.Windows.Forms.Button ExSelB1 { get { return _ExSelB1; } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]set { global::System.EventHandler EventHandler = new global::System.EventHandler(this.ExSelB_Click); if (_ExSelB1 != null) { _ExSelB1.Click -= EventHandler; } _ExSelB1 = value; if (_ExSelB1 != null) { _ExSelB1.Click += EventHandler; } }
 		}
 
 		internal virtual global::System.Windows.Forms.Label Label7 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]set; }
@@ -869,8 +869,8 @@ namespace StyleSheetPreview
 		internal virtual global::System.Windows.Forms.CheckBox EndTextSave { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]set; }
 
 	    public static global::System.Threading.ManualResetEvent man = new global::System.Threading.ManualResetEvent(false);
-	    public static string SoftName = "" + My.MyProject.Application.Info.Title.ToString();
-        public static string SoftVer  = "" + My.MyProject.Application.Info.Version.ToString();
+	    public static string SoftName = My.MyProject.Application.Info.Title;
+        public static string SoftVer  = My.MyProject.Application.Info.Version.ToString();
 
 		private void ExBr1_Click(object sender, global::System.EventArgs e)
 		{
@@ -978,7 +978,7 @@ namespace StyleSheetPreview
 		{
 			// The Enter key re-renders only when there is text. Tex was captured at KeyDown, so it
 			// is the text from before the line break.
-			if (e.KeyCode == global::System.Windows.Forms.Keys.Return & !(Strings.Len(this.Tex) == 0))
+			if (e.KeyCode == global::System.Windows.Forms.Keys.Return & Strings.Len(this.Tex) != 0)
 			{
 				HTTPSv.ArtData = this.Tex;
 				string text = "";
@@ -1127,7 +1127,7 @@ namespace StyleSheetPreview
 		private void Button1_Click(object sender, global::System.EventArgs e)
 		{
 			this.CSel.RootFolder = global::System.Environment.SpecialFolder.Desktop;
-			this.CSel.SelectedPath = Conversions.ToString(0);
+			this.CSel.SelectedPath = "0";
 			if (Operators.CompareString(My.MySettingsProperty.Settings.CurDir, "", false) != 0)
 			{
 				this.CSel.SelectedPath = My.MySettingsProperty.Settings.CurDir;
@@ -1141,7 +1141,7 @@ namespace StyleSheetPreview
 			return;
 		}
 
-		private void Button2_Click(object sender, global::System.EventArgs e)
+		private void ExSelB_Click(object sender, global::System.EventArgs e)
 		{
 			global::System.Windows.Forms.Button Button = (global::System.Windows.Forms.Button)sender;
 			string st = "";
@@ -1534,7 +1534,7 @@ namespace StyleSheetPreview
 			OFD.RestoreDirectory = true;
 			if (OFD.ShowDialog() == global::System.Windows.Forms.DialogResult.OK)
 			{
-				return OFD.FileName.ToString();
+				return OFD.FileName;
 			}
 			return "";
 		}
