@@ -1377,13 +1377,12 @@ namespace StyleSheetPreview
 			// -1 marks an axis to leave unchanged. The preset menu passes -1 for the height.
 			if (SizeY == -1)
 			{
-				// This reduces to the browser's current height. -1 therefore means keep the
-				// browser dimension as it is.
-				SizeY = this.ClientSize.Height - (this.ClientSize.Height - this.IE.Size.Height);
+				// -1 therefore means keep the browser dimension as it is.
+				SizeY = this.IE.Size.Height;
 			}
 			if (SizeX == -1)
 			{
-				SizeX = this.ClientSize.Width - (this.ClientSize.Width - this.IE.Size.Width);
+				SizeX = this.IE.Size.Width;
 			}
 			this.ClientSize = new global::System.Drawing.Size(SizeX, SizeY);
 			// This is a second pass. After the first resize, the difference between the client
