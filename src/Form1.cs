@@ -1377,7 +1377,7 @@ namespace StyleSheetPreview
 			// -1 marks an axis to leave unchanged. The preset menu passes -1 for the height.
 			if (SizeY == -1)
 			{
-				// -1 therefore means keep the browser dimension as it is.
+				// The browser keeps its current height.
 				SizeY = this.IE.Size.Height;
 			}
 			if (SizeX == -1)
